@@ -269,7 +269,7 @@ namespace SimplePlayingEditor {
 				IDataObject data = Clipboard.GetDataObject();
 				// HTML clipboard content is accepted as well, but only its plain-text form from
 				// GetText is inserted.
-				if (data.GetDataPresent(DataFormats.Text) || data.GetDataPresent(DataFormats.UnicodeText) || data.GetDataPresent(DataFormats.Html)) {
+				if (data != null && (data.GetDataPresent(DataFormats.Text) || data.GetDataPresent(DataFormats.UnicodeText) || data.GetDataPresent(DataFormats.Html))) {
 					//テキストだった場合
 					string cbtext = Clipboard.GetText();
 					// Assigning SelectedText replaces the selection, or inserts at the caret, and
@@ -628,7 +628,7 @@ namespace SimplePlayingEditor {
 			IDataObject data = Clipboard.GetDataObject();
 			// This check matches the formats MenuEditPaste_Click accepts, so the menu item is
 			// enabled exactly when a paste would insert text.
-			if (data.GetDataPresent(DataFormats.Text) || data.GetDataPresent(DataFormats.UnicodeText) || data.GetDataPresent(DataFormats.Html)) {
+			if (data != null && (data.GetDataPresent(DataFormats.Text) || data.GetDataPresent(DataFormats.UnicodeText) || data.GetDataPresent(DataFormats.Html))) {
 				//テキストだった場合
 				MenuEditPaste.Enabled = true;
 			}
