@@ -19,7 +19,7 @@ namespace SimplePlayingEditor.Tests
 		protected MainForm Form;
 
 		protected static string WorkDir { get { return Util.GetAppWorkDir(); } }
-		protected static string SavedFile { get { return Path.Combine( WorkDir, "saveddata.txt" ); } }
+		protected static string SavedFile { get { return Path.Combine( WorkDir, Util.PLAYING_DATA_TEXT ); } }
 
 		protected EditorTest()
 		{
@@ -42,7 +42,7 @@ namespace SimplePlayingEditor.Tests
 			for( int i = 0; i < pairs.Length; i += 2 ) {
 				xml.AppendFormat( "<setting key='{0}' value='{1}'/>", pairs[i], pairs[i + 1] );
 			}
-			File.WriteAllText( Path.Combine( WorkDir, "config.xml" ), xml.Append( "</config>" ).ToString() );
+			File.WriteAllText( Path.Combine( WorkDir, Util.CONFIG_FILE_NAME ), xml.Append( "</config>" ).ToString() );
 		}
 
 		internal static AppConfig LoadConfig()
