@@ -78,7 +78,7 @@ namespace SimplePlayingEditor.Tests
 			Start();
 			Type( "a" );
 			Type( "b" );
-			Item( "MenuEditRoot" ).PerformClick();
+			OpenEditMenu();
 			Assert.True( Item( "MenuEditUndo" ).Enabled );
 			Assert.False( Item( "MenuEditRedo" ).Enabled );
 
@@ -89,12 +89,12 @@ namespace SimplePlayingEditor.Tests
 			Edit( "MenuEditUndo" );
 			Edit( "MenuEditUndo" );
 			Assert.Equal( "", Form.TxtMain.Text );
-			Item( "MenuEditRoot" ).PerformClick();
+			OpenEditMenu();
 			Assert.False( Item( "MenuEditUndo" ).Enabled );
 
 			Edit( "MenuEditRedo" );
 			Type( "c" );
-			Item( "MenuEditRoot" ).PerformClick();
+			OpenEditMenu();
 			Assert.False( Item( "MenuEditRedo" ).Enabled );
 			Edit( "MenuEditUndo" );
 			Assert.Equal( "a", Form.TxtMain.Text );
@@ -132,12 +132,12 @@ namespace SimplePlayingEditor.Tests
 			Clipboard.Clear();
 
 			Type( "abc" );
-			Item( "MenuEditRoot" ).PerformClick();
+			OpenEditMenu();
 			Assert.False( Item( "MenuEditPaste" ).Enabled );
 
 			Form.TxtMain.Select( 0, 1 );
 			Edit( "MenuEditCopy" );
-			Item( "MenuEditRoot" ).PerformClick();
+			OpenEditMenu();
 			Assert.True( Item( "MenuEditPaste" ).Enabled );
 
 			// The clipboard is emptied while the item is still enabled.

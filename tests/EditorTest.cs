@@ -76,10 +76,16 @@ namespace SimplePlayingEditor.Tests
 				.Single( item => item.Name == name );
 		}
 
-		/// <summary>Opens the 編集 menu, which sets its items' state, then clicks the item.</summary>
-		protected void Edit( string name )
+		/// <summary>Opens the 編集 menu, which sets its items' state.</summary>
+		protected void OpenEditMenu()
 		{
 			Item( "MenuEditRoot" ).PerformClick();
+		}
+
+		/// <summary>Opens the 編集 menu, then clicks the item.</summary>
+		protected void Edit( string name )
+		{
+			OpenEditMenu();
 			Item( name ).PerformClick();
 		}
 
