@@ -102,10 +102,10 @@ namespace SimplePlayingEditor
                 {
                     doc.Load(GetConfigFileName());
                 } 
-                catch (IOException e)
+                catch (Exception e) when (e is IOException || e is XmlException)
                 {
-                    // The read failure is only reported. doc stays empty, so every lookup below
-                    // returns its default.
+                    // A read failure, or XML cut short or malformed, is only reported. doc stays
+                    // empty, so every lookup below returns its default.
                     MessageBox.Show("設定ファイルの読み込みに失敗しました。\n（" + e.Message + "）",
                         "エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }

@@ -28,6 +28,7 @@ namespace SimplePlayingEditor
             {
                 this.CboFontList.Items.Add(f.Name);
             }
+            fonts.Dispose();
 
             this.CboTextSize.Text = _config.TextFontSize.ToString().Trim();
             this.CboFontList.Text = _config.TextFontName;

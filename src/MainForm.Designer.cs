@@ -346,7 +346,7 @@ namespace SimplePlayingEditor {
 			// 
 			// SaveFileDialog
 			// 
-			this.SaveFileDialog.DefaultExt = "*.txt";
+			this.SaveFileDialog.DefaultExt = "txt";
 			this.SaveFileDialog.Filter = "テキストファイル(*.txt)|*.txt|すべてのファイル|*.*";
 			this.SaveFileDialog.Title = "ファイルに保存";
 			// 

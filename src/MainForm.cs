@@ -41,12 +41,11 @@ namespace SimplePlayingEditor {
 			//バックアップファイルの有無を確認
 			if (File.Exists(GetTextFileName())) {
 				//前回の内容を画面に表示する
-				StreamReader sr;
 				try { 
-					sr = new StreamReader(GetTextFileName(), Encoding.UTF8);
-					TxtMain.Text = sr.ReadToEnd();
-					SetTextCount();
-					sr.Close();
+					using (StreamReader sr = new StreamReader(GetTextFileName(), Encoding.UTF8)) {
+						TxtMain.Text = sr.ReadToEnd();
+						SetTextCount();
+					}
 				}
 				catch (IOException ex) { 
 					MessageBox.Show("作業内容の読み込みに失敗しました。\n（" + ex.Message + "）", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -95,10 +94,11 @@ namespace SimplePlayingEditor {
 			//タブ字の変換
 			if (TxtMain.Text.Contains("\t")) {
 				int tmpSelStart = TxtMain.SelectionStart;
-				// Assigning Text here raises TextChanged again before this call returns. The
-				// nested call sees text with no tab and records its own undo entry. Restoring
-				// SelectionStart keeps the caret where it was, because replacing a tab with a
-				// space leaves the length unchanged.
+				// Assigning Text here raises TextChanged again before this call returns. Setting
+				// _onUndo keeps the nested call from recording, so this call records the one undo
+				// entry below. Restoring SelectionStart keeps the caret where it was, because
+				// replacing a tab with a space leaves the length unchanged.
+				this._onUndo = true;
 				TxtMain.Text = TxtMain.Text.Replace("\t", " ");
 				TxtMain.SelectionStart = tmpSelStart;
 			}
@@ -217,9 +217,9 @@ namespace SimplePlayingEditor {
 				try {
 					// Code page 932 is Shift-JIS. The export uses it, while the working file uses
 					// UTF-8.
-					StreamWriter sw = new StreamWriter(SaveFileDialog.FileName, false, Encoding.GetEncoding(932));
-					sw.Write(TxtMain.Text);
-					sw.Close();
+					using (StreamWriter sw = new StreamWriter(SaveFileDialog.FileName, false, Encoding.GetEncoding(932))) {
+						sw.Write(TxtMain.Text);
+					}
 				}
 				catch (IOException ex) {
 					MessageBox.Show("ファイルの書き出しに失敗しました。\n（" + ex.Message + "）", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -268,13 +268,15 @@ namespace SimplePlayingEditor {
 			try {
 				IDataObject data = Clipboard.GetDataObject();
 				// HTML clipboard content is accepted as well, but only its plain-text form from
-				// GetText is inserted.
+				// GetText is inserted. With no plain text, the selection is left as it is.
 				if (data != null && (data.GetDataPresent(DataFormats.Text) || data.GetDataPresent(DataFormats.UnicodeText) || data.GetDataPresent(DataFormats.Html))) {
 					//テキストだった場合
 					string cbtext = Clipboard.GetText();
 					// Assigning SelectedText replaces the selection, or inserts at the caret, and
 					// raises TextChanged, so the paste is recorded for undo.
-					TxtMain.SelectedText = cbtext;
+					if (cbtext.Length > 0) {
+						TxtMain.SelectedText = cbtext;
+					}
 				}
 			}
 			catch (Exception ex) {
@@ -585,9 +587,9 @@ namespace SimplePlayingEditor {
 
 		private void SaveTextData() {
 			try {
-				StreamWriter sw = new StreamWriter(GetTextFileName(), false, Encoding.UTF8);
-				sw.Write(TxtMain.Text);
-				sw.Close();
+				using (StreamWriter sw = new StreamWriter(GetTextFileName(), false, Encoding.UTF8)) {
+					sw.Write(TxtMain.Text);
+				}
 			}
 			catch (IOException ex) {
 				MessageBox.Show("作業内容の書き出しに失敗しました。\n（" + ex.Message + "）", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -98,6 +98,12 @@ namespace SimplePlayingEditor.Tests
 			Assert.False( Item( "MenuEditRedo" ).Enabled );
 			Edit( "MenuEditUndo" );
 			Assert.Equal( "a", Form.TxtMain.Text );
+
+			// A typed tab becomes a space and is one edit.
+			Type( "\t" );
+			Assert.Equal( "a ", Form.TxtMain.Text );
+			Edit( "MenuEditUndo" );
+			Assert.Equal( "a", Form.TxtMain.Text );
 		}
 
 		[Fact]

@@ -38,6 +38,11 @@ namespace SimplePlayingEditor.Tests
 			Assert.Equal( Util.CharCountModeList.HarfSize, config.CharCountMode );
 			Assert.False( config.WordWrap );
 			Assert.Equal( 10, config.TextFontSize );
+
+			// A save cut short leaves unclosed XML: a warning, then the defaults.
+			File.WriteAllText( Path.Combine( WorkDir, Util.CONFIG_FILE_NAME ), "<config><setting key='font-size' value='12'/>" );
+			Assert.Equal( "エラー", Answer( () => config = LoadConfig() ) );
+			Assert.Equal( defaults, Describe( config ) );
 		}
 
 		[Fact]
