@@ -629,7 +629,7 @@ namespace SimplePlayingEditor {
 			//貼り付け
 			IDataObject data = Clipboard.GetDataObject();
 			// This check matches the formats MenuEditPaste_Click accepts, so the menu item is
-			// enabled exactly when a paste would insert text.
+			// enabled exactly when that handler would try a paste.
 			if (data != null && (data.GetDataPresent(DataFormats.Text) || data.GetDataPresent(DataFormats.UnicodeText) || data.GetDataPresent(DataFormats.Html))) {
 				//テキストだった場合
 				MenuEditPaste.Enabled = true;
