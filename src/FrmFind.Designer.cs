@@ -46,7 +46,7 @@ namespace SimplePlayingEditor
             this.BtnFind.TabIndex = 3;
             this.BtnFind.Text = "検索";
             this.BtnFind.UseVisualStyleBackColor = true;
-            this.BtnFind.Click += new System.EventHandler(this.BtnFindPrev_Click);
+            this.BtnFind.Click += new System.EventHandler(this.BtnFind_Click);
             // 
             // FrmFind
             // 

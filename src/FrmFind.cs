@@ -25,7 +25,7 @@ namespace SimplePlayingEditor
         /// Selects the next occurrence after the current selection, or the first one in the text.
         /// It never wraps around to the start.
         /// </summary>
-        private void BtnFindPrev_Click(object sender, EventArgs e)
+        private void BtnFind_Click(object sender, EventArgs e)
         {
             int dist;
             string str;
