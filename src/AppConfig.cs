@@ -220,7 +220,7 @@ namespace SimplePlayingEditor
 
         private string GetConfigFileName()
         {
-            return (Path.Combine(Util.GetAppWorkDir(), "config.xml"));
+            return (Path.Combine(Util.GetAppWorkDir(), Util.CONFIG_FILE_NAME));
         }
 
         private void SetSaveValue(XmlDocument configDoc, string keyValue, string value)

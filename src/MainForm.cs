@@ -600,7 +600,7 @@ namespace SimplePlayingEditor {
 		/// This one path serves as both the autosave target and the file restored at startup.
 		/// </summary>
 		private string GetTextFileName() {
-			return Path.Combine(Util.GetAppWorkDir(), "saveddata.txt");
+			return Path.Combine(Util.GetAppWorkDir(), Util.PLAYING_DATA_TEXT);
 		}
 
 		private void SetEditMenu() {
