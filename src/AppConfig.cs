@@ -38,7 +38,7 @@ namespace SimplePlayingEditor
         internal Font TextFont
         {
             // Builds a new Font on every read. The stored integer is used as the size in points.
-            get { return new Font(_textFontName, (float)_textFontSize); }
+            get { return new Font(_textFontName, _textFontSize); }
         }
 
         internal Util.CharCountModeList CharCountMode
